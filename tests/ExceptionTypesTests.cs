@@ -14,11 +14,19 @@ namespace Sage.Data.Pervasive.Tests
 	public class ExceptionTypesTests
 	{
 		/// <summary>
+		/// The Application log's entries; none while the log has not been made by a first entry.
+		/// </summary>
+		static EventLogEntry[] Entries()
+		{
+			return EventLog.Exists("Application") ? new EventLog("Application").Entries.Cast<EventLogEntry>().ToArray() : new EventLogEntry[0];
+		}
+
+		/// <summary>
 		/// The event log entries whose text is the given message.
 		/// </summary>
 		static EventLogEntry[] EntriesWithText(string message)
 		{
-			return new EventLog("Application").Entries.Cast<EventLogEntry>().Where(e => e.Message == message).ToArray();
+			return Entries().Where(e => e.Message == message).ToArray();
 		}
 
 		static string UniqueMessage()
@@ -42,9 +50,9 @@ namespace Sage.Data.Pervasive.Tests
 		[Fact]
 		public void ParameterlessConstructorWritesNoEntry()
 		{
-			int before = new EventLog("Application").Entries.Count;
+			int before = Entries().Length;
 			new tsDataReaderException();
-			Assert.Equal(before, new EventLog("Application").Entries.Count);
+			Assert.Equal(before, Entries().Length);
 		}
 
 		[Fact]
