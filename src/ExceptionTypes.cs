@@ -6,12 +6,13 @@ namespace Sage.Data.Pervasive
 	/// <summary>
 	/// Thrown by the tsDataReader when exceptions arise during use
 	/// </summary>
+	[Serializable]
 	public class tsDataReaderException : DataBridgeBaseException
 	{
 		// Constructor needed for serialization 
 		// when exception propagates from a remoting server to the client.
 		protected tsDataReaderException(System.Runtime.Serialization.SerializationInfo info,
-			System.Runtime.Serialization.StreamingContext context) {}
+			System.Runtime.Serialization.StreamingContext context) : base(info, context) {}
 		/// <summary>
 		/// This is the only type in this file that derives from DataBridgeBaseException, so its
 		/// message overloads also write to the event log. This overload passes no message and so
@@ -35,12 +36,13 @@ namespace Sage.Data.Pervasive
 	/// <summary>
 	/// thrown by the tsDbCommand class when exceptions arise during use
 	/// </summary>
+	[Serializable]
 	public class tsDbCommandException : Exception
 	{
 		// Constructor needed for serialization 
 		// when exception propagates from a remoting server to the client.
 		protected tsDbCommandException(System.Runtime.Serialization.SerializationInfo info,
-			System.Runtime.Serialization.StreamingContext context) {}
+			System.Runtime.Serialization.StreamingContext context) : base(info, context) {}
 		/// <summary>
 		/// Derives straight from Exception, so nothing here writes to the event log. Callers that
 		/// need a logged entry must write it themselves.
@@ -63,12 +65,13 @@ namespace Sage.Data.Pervasive
 	/// <summary>
 	/// thown by the tsDbConnection class when exceptions arise during use
 	/// </summary>
+	[Serializable]
 	public class tsDbConnectionException : Exception
 	{
 		// Constructor needed for serialization 
 		// when exception propagates from a remoting server to the client.
 		protected tsDbConnectionException(System.Runtime.Serialization.SerializationInfo info,
-			System.Runtime.Serialization.StreamingContext context) {}
+			System.Runtime.Serialization.StreamingContext context) : base(info, context) {}
 		/// <summary>
 		/// Derives from Exception, not the logging base, so no overload here records anything.
 		/// Catch sites cannot treat this as a DataBridgeBaseException.
@@ -91,12 +94,13 @@ namespace Sage.Data.Pervasive
 	/// <summary>
 	/// thrown by the xSQLParser when exceptions arise during use
 	/// </summary>
+	[Serializable]
 	public class xSQLParserException : Exception
 	{
 		// Constructor needed for serialization 
 		// when exception propagates from a remoting server to the client.
 		protected xSQLParserException(System.Runtime.Serialization.SerializationInfo info,
-			System.Runtime.Serialization.StreamingContext context) {}
+			System.Runtime.Serialization.StreamingContext context) : base(info, context) {}
 		/// <summary>
 		/// Parser failures derive from Exception, so a handler for DataBridgeBaseException will not
 		/// catch them and nothing is logged.
@@ -119,12 +123,13 @@ namespace Sage.Data.Pervasive
 	/// <summary>
 	/// thrown by the tsDbDataParameter class when exceptions arise when used
 	/// </summary>
+	[Serializable]
 	public class tsDbDataParameterException : Exception
 	{
 		// Constructor needed for serialization 
 		// when exception propagates from a remoting server to the client.
 		protected tsDbDataParameterException(System.Runtime.Serialization.SerializationInfo info,
-			System.Runtime.Serialization.StreamingContext context) {}
+			System.Runtime.Serialization.StreamingContext context) : base(info, context) {}
 		/// <summary>
 		/// Same pattern as the other types: no event-log write. The message and inner exception are
 		/// kept only on the exception object.
@@ -147,12 +152,13 @@ namespace Sage.Data.Pervasive
 	/// <summary>
 	/// thrown by the FilterBuilder
 	/// </summary>
+	[Serializable]
 	public class FilterBuilderException : Exception
 	{
 		// Constructor needed for serialization 
 		// when exception propagates from a remoting server to the client.
 		protected FilterBuilderException(System.Runtime.Serialization.SerializationInfo info,
-			System.Runtime.Serialization.StreamingContext context) {}
+			System.Runtime.Serialization.StreamingContext context) : base(info, context) {}
 		/// <summary>
 		/// Derives from Exception, so construction has no side effects; a null message falls back
 		/// to the default Exception text.
@@ -175,12 +181,13 @@ namespace Sage.Data.Pervasive
 	/// <summary>
 	/// Error thrown by methods in the StoredProcedure classes.
 	/// </summary>
+	[Serializable]
 	public class StoredProcedureException : Exception
 	{
 		// Constructor needed for serialization 
 		// when exception propagates from a remoting server to the client.
 		protected StoredProcedureException(System.Runtime.Serialization.SerializationInfo info,
-			System.Runtime.Serialization.StreamingContext context) {}
+			System.Runtime.Serialization.StreamingContext context) : base(info, context) {}
 		/// <summary>
 		/// Distinct from SystemStoredProcedureException. The two share no common type apart from
 		/// Exception, so each must be caught separately.
@@ -203,12 +210,13 @@ namespace Sage.Data.Pervasive
 	/// <summary>
 	/// thrown by the xSQLCodeGenerator class when exceptions arise during use.
 	/// </summary>
+	[Serializable]
 	public class xSQLCodeGeneratorException : Exception
 	{
 		// Constructor needed for serialization 
 		// when exception propagates from a remoting server to the client.
 		protected xSQLCodeGeneratorException(System.Runtime.Serialization.SerializationInfo info,
-			System.Runtime.Serialization.StreamingContext context) {}
+			System.Runtime.Serialization.StreamingContext context) : base(info, context) {}
 		/// <summary>
 		/// Derives from Exception, so no overload here writes to the event log.
 		/// </summary>
@@ -230,12 +238,13 @@ namespace Sage.Data.Pervasive
 	/// <summary>
 	/// thrown when exceptions arise during use of the xSQLCompiler class
 	/// </summary>
+	[Serializable]
 	public class xSQLCompilerException : Exception
 	{
 		// Constructor needed for serialization 
 		// when exception propagates from a remoting server to the client.
 		protected xSQLCompilerException(System.Runtime.Serialization.SerializationInfo info,
-			System.Runtime.Serialization.StreamingContext context) {}
+			System.Runtime.Serialization.StreamingContext context) : base(info, context) {}
 		/// <summary>
 		/// Derives from Exception; only tsDataReaderException in this file inherits the base
 		/// class's logging.
@@ -258,12 +267,13 @@ namespace Sage.Data.Pervasive
 	/// <summary>
 	/// thrown when exceptions arise during use of the SystemStoredProcedures class
 	/// </summary>
+	[Serializable]
 	public class SystemStoredProcedureException : Exception
 	{
 		// Constructor needed for serialization 
 		// when exception propagates from a remoting server to the client.
 		protected SystemStoredProcedureException(System.Runtime.Serialization.SerializationInfo info,
-			System.Runtime.Serialization.StreamingContext context) {}
+			System.Runtime.Serialization.StreamingContext context) : base(info, context) {}
 		/// <summary>
 		/// Separate from StoredProcedureException; a handler for one does not catch the other. No
 		/// overload here writes to the event log.

@@ -34,6 +34,25 @@ namespace Sage.Data.Pervasive.Tests
 			return "test message " + Guid.NewGuid();
 		}
 
+		/// <summary>
+		/// One of each type in ExceptionTypes.cs that derives from Exception and so logs nothing.
+		/// </summary>
+		static Exception[] UnloggedExceptions(string message, Exception inner)
+		{
+			return new Exception[]
+			{
+				new tsDbCommandException(message, inner),
+				new tsDbConnectionException(message, inner),
+				new xSQLParserException(message, inner),
+				new tsDbDataParameterException(message, inner),
+				new FilterBuilderException(message, inner),
+				new StoredProcedureException(message, inner),
+				new xSQLCodeGeneratorException(message, inner),
+				new xSQLCompilerException(message, inner),
+				new SystemStoredProcedureException(message, inner),
+			};
+		}
+
 		[Fact]
 		public void DataReaderExceptionLogsOneErrorEntryUnderItsOwnName()
 		{
@@ -78,19 +97,7 @@ namespace Sage.Data.Pervasive.Tests
 		{
 			string message = UniqueMessage();
 			Exception inner = new InvalidOperationException("inner");
-			Exception[] built =
-			{
-				new tsDbCommandException(message, inner),
-				new tsDbConnectionException(message, inner),
-				new xSQLParserException(message, inner),
-				new tsDbDataParameterException(message, inner),
-				new FilterBuilderException(message, inner),
-				new StoredProcedureException(message, inner),
-				new xSQLCodeGeneratorException(message, inner),
-				new xSQLCompilerException(message, inner),
-				new SystemStoredProcedureException(message, inner),
-			};
-			foreach (Exception e in built)
+			foreach (Exception e in UnloggedExceptions(message, inner))
 			{
 				Assert.Equal(message, e.Message);
 				Assert.Same(inner, e.InnerException);
@@ -99,18 +106,27 @@ namespace Sage.Data.Pervasive.Tests
 		}
 
 		[Fact]
-		public void BaseExceptionSurvivesBinarySerialization()
+		public void ExceptionTypesSurviveBinarySerialization()
 		{
 			string message = UniqueMessage();
-			DataBridgeBaseException original = new DataBridgeBaseException(message, new InvalidOperationException("inner"));
-			BinaryFormatter formatter = new BinaryFormatter();
-			using (MemoryStream stream = new MemoryStream())
+			Exception inner = new InvalidOperationException("inner");
+			Exception[] originals = UnloggedExceptions(message, inner).Concat(new Exception[]
 			{
-				formatter.Serialize(stream, original);
-				stream.Position = 0;
-				DataBridgeBaseException copy = (DataBridgeBaseException)formatter.Deserialize(stream);
-				Assert.Equal(message, copy.Message);
-				Assert.Equal("inner", copy.InnerException.Message);
+				new DataBridgeBaseException(message, inner),
+				new tsDataReaderException(message, inner),
+			}).ToArray();
+			BinaryFormatter formatter = new BinaryFormatter();
+			foreach (Exception original in originals)
+			{
+				using (MemoryStream stream = new MemoryStream())
+				{
+					formatter.Serialize(stream, original);
+					stream.Position = 0;
+					Exception copy = (Exception)formatter.Deserialize(stream);
+					Assert.IsType(original.GetType(), copy);
+					Assert.Equal(message, copy.Message);
+					Assert.Equal("inner", copy.InnerException.Message);
+				}
 			}
 		}
 	}
