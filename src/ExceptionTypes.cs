@@ -263,7 +263,7 @@ namespace Sage.Data.Pervasive
 		public xSQLCompilerException(string errMsg, Exception inner): base(errMsg, inner) {}
 	}
 	#endregion
-	#region SystemStorePrcoedures
+	#region SystemStoredProcedures
 	/// <summary>
 	/// thrown when exceptions arise during use of the SystemStoredProcedures class
 	/// </summary>
